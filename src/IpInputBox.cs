@@ -82,8 +82,8 @@ namespace CustomControlsLibrary
         {
             TextBox textBox = sender as TextBox;
 
-            // KeyUp fires for every key, so a full box also jumps on a non-digit key.
-            if (textBox.Text.Length >= 3 && textBox != TbIp4)
+            bool digitKey = (e.KeyCode >= Keys.D0 && e.KeyCode <= Keys.D9) || (e.KeyCode >= Keys.NumPad0 && e.KeyCode <= Keys.NumPad9);
+            if (textBox.Text.Length >= 3 && textBox != TbIp4 && digitKey)
             {
                 SendKeys.Send("{Tab}"); //模拟键盘的tab
             }

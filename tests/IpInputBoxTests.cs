@@ -68,6 +68,12 @@ namespace CustomControlsLibrary.Tests
         }
 
         [Fact]
+        public void LeftMovesBackIntoAFullBox()
+        {
+            Assert.Equal("2.168..", Keys(null, "type --delay 100 192168", "key Left", "key Left", "type 2").Text);
+        }
+
+        [Fact]
         public void ValueOverTwoFiftyFiveBecomesTwoFiftyFiveOnLeave()
         {
             Assert.Equal("255..7.", Keys(null, "type --delay 100 300.7").Text);
