@@ -162,7 +162,7 @@ namespace CustomControlsLibrary
             }
             set
             {
-                SetIP(value);
+                SetIP(string.IsNullOrEmpty(value) ? "..." : value);
             }
         }
     }

@@ -89,6 +89,11 @@ namespace CustomControlsLibrary.Tests
             Assert.Equal("172.16.254.3", ipBox.ToString());
             ipBox.Text = "8.8.4.4";
             Assert.Equal("8.8.4.4", ipBox.ToString());
+            ipBox.Text = "";
+            Assert.Equal("...", ipBox.ToString());
+            ipBox.SetIP("1.2.3.4");
+            ipBox.Text = null;
+            Assert.Equal("...", ipBox.ToString());
         }
 
         [Fact]
