@@ -18,11 +18,11 @@ namespace CustomControlsLibrary
         /// </summary>
         private void TbIP_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // 48 to 57 are the character codes for '0' to '9', and 8 is backspace. Every other
-            // character, including '.', is suppressed, so the dot key only moves focus.
-            if ((e.KeyChar >= 48 && e.KeyChar <= 57) || e.KeyChar == 8)
+            // Every character other than a digit or backspace, including '.', is suppressed, so
+            // the dot key only moves focus.
+            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == '\b')
             {
-                if (e.KeyChar == 8)
+                if (e.KeyChar == '\b')
                     e.Handled = false;
             }
             else
@@ -34,7 +34,7 @@ namespace CustomControlsLibrary
             TextBox textBox = sender as TextBox;
 
 
-            if (e.KeyValue == 37 || e.KeyValue == 38 || e.KeyValue == 8) //left or up or backspace
+            if (e.KeyCode == Keys.Left || e.KeyCode == Keys.Up || e.KeyCode == Keys.Back)
             {
                 // Only jump back when the caret is at the start, so the arrows still move inside
                 // the text. The first box is excluded so that Shift+Tab never leaves the control.
@@ -44,7 +44,7 @@ namespace CustomControlsLibrary
                     return;
                 }
             }
-            else if (e.KeyValue == 39 || e.KeyValue == 40) //right or down
+            else if (e.KeyCode == Keys.Right || e.KeyCode == Keys.Down)
             {
                 string str = textBox.Text;
 
@@ -54,7 +54,7 @@ namespace CustomControlsLibrary
                     return;
                 }
             }
-            else if (e.KeyValue == 190)//代表"."
+            else if (e.KeyCode == Keys.OemPeriod)
             {
                 if (textBox != TbIp4)
                 {
