@@ -46,9 +46,7 @@ namespace CustomControlsLibrary
             }
             else if (e.KeyCode == Keys.Right || e.KeyCode == Keys.Down)
             {
-                string str = textBox.Text;
-
-                if (textBox.SelectionStart == str.Length && textBox != TbIp4)
+                if (textBox.SelectionStart == textBox.Text.Length && textBox != TbIp4)
                 {
                     SendKeys.Send("{Tab}");//tab
                     return;
