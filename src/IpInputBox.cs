@@ -116,7 +116,7 @@ namespace CustomControlsLibrary
         /// <summary>
         /// 设置IP地址。
         /// </summary>
-        /// <param name="IpStr">字符 串格式的IP地址，例如127.0.0.1</param>
+        /// <param name="IpStr">字符串格式的IP地址，例如127.0.0.1</param>
         public void SetIP(string IpStr)
         {
             // Fewer than four parts throws IndexOutOfRangeException, and parts after the fourth
